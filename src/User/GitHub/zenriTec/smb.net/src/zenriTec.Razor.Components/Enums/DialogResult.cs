@@ -1,0 +1,7 @@
+namespace zenriTec.Razor.Components.Enums
+{
+    public enum DialogResult
+    {
+        None
+    }
+}
