@@ -23,12 +23,12 @@ namespace zenriTec.Razor.Components
         }
 
         /// <summary>
-        /// Triggered at begining of Show method.
+        /// Triggered at beginning of Show method.
         /// </summary>
         public event EventHandler OnShow;
 
         /// <summary>
-        /// Triggered at edning of Hide method.
+        /// Triggered at ending of Hide method.
         /// </summary>
         public event EventHandler OnHide;
 
